@@ -60,4 +60,13 @@ namespace SETUP.My
 
         private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
     }
+
+    [Microsoft.VisualBasic.HideModuleName()]
+    [DebuggerNonUserCode()]
+    [CompilerGenerated()]
+    internal static class MySettingsProperty
+    {
+        [System.ComponentModel.Design.HelpKeyword("My.Settings")]
+        internal static MySettings Settings => MySettings.Default;
+    }
 }
