@@ -160,6 +160,7 @@ namespace SETUP
             PictureBox1.Size = new System.Drawing.Size(50, 50);
             PictureBox1.TabIndex = 4;
             PictureBox1.TabStop = false;
+            Timer1.Enabled = true;
             // 
             // Label1
             // 

@@ -169,6 +169,7 @@ namespace SETUP
             this.PictureBox1.Size = new global::System.Drawing.Size(50, 50);
             this.PictureBox1.TabIndex = 4;
             this.PictureBox1.TabStop = false;
+            this.Timer1.Enabled = true;
             // 
             // Label1
             // 
