@@ -127,6 +127,7 @@ namespace SETUP.Tests
             PumpUntil(() => bar.Value > 0, 5);
             Assert.True(bar.Value > 0);
 
+            // The message box is modal: this timer reads its text (Mono's MessageBoxForm keeps it in msgbox_text) and closes it.
             string shown = null;
             var closer = new System.Windows.Forms.Timer { Interval = 100 };
             closer.Tick += (s, e) =>
