@@ -14,7 +14,7 @@ namespace SETUP
             Timer1.Interval = 750;
             if (ProgressBar1.Value == 85)
             {
-                MessageBox.Show("Fatal Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Fatal Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Hide();
             }
         }

@@ -17,7 +17,7 @@ namespace SETUP
 
             if (ProgressBar1.Value == 85)
             {
-                MessageBox.Show("Fatal Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Fatal Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Hide();
             }
         }

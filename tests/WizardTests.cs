@@ -127,14 +127,17 @@ namespace SETUP.Tests
             PumpUntil(() => bar.Value > 0, 5);
             Assert.True(bar.Value > 0);
 
-            // The message box is modal: this timer reads its text (Mono's MessageBoxForm keeps it in msgbox_text) and closes it.
+            // The message box is modal: this timer reads its text and icon (Mono's MessageBoxForm keeps them in msgbox_text and icon_image) and closes it.
             string shown = null;
+            object icon = null;
             var closer = new System.Windows.Forms.Timer { Interval = 100 };
             closer.Tick += (s, e) =>
             {
                 var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Error");
                 if (box == null) return;
-                shown = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) as string;
+                object Field(string field) => box.GetType().GetField(field, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box);
+                shown = Field("msgbox_text") as string;
+                icon = Field("icon_image");
                 box.Close();
             };
             closer.Start();
@@ -144,6 +147,7 @@ namespace SETUP.Tests
 
             Assert.Equal(85, bar.Value);
             Assert.Equal("Fatal Error", shown);
+            Assert.Same(System.Drawing.SystemIcons.Error, icon);
             Assert.False(page.Visible);
         });
 
