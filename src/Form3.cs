@@ -87,7 +87,7 @@ namespace SETUP
             // TextBox1
             // 
             TextBox1.BackColor = Color.White;
-            TextBox1.Font = new Font("Segoe UI", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(238));
+            TextBox1.Font = new Font("Segoe UI", 15.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)238);
             TextBox1.Location = new Point(-1, 0);
             TextBox1.Multiline = true;
             TextBox1.Name = "TextBox1";
@@ -128,7 +128,7 @@ namespace SETUP
             // 
             TextBox2.BackColor = Color.White;
             TextBox2.BorderStyle = BorderStyle.None;
-            TextBox2.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(238));
+            TextBox2.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)238);
             TextBox2.Location = new Point(36, 37);
             TextBox2.Multiline = true;
             TextBox2.Name = "TextBox2";
@@ -150,7 +150,7 @@ namespace SETUP
             // 
             TextBox4.BackColor = SystemColors.Control;
             TextBox4.BorderStyle = BorderStyle.None;
-            TextBox4.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(238));
+            TextBox4.Font = new Font("Segoe UI", 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)238);
             TextBox4.Location = new Point(146, 103);
             TextBox4.Multiline = true;
             TextBox4.Name = "TextBox4";
@@ -201,7 +201,7 @@ namespace SETUP
             Controls.Add(Button2);
             Controls.Add(Button1);
             Controls.Add(TextBox1);
-            Font = new Font("Segoe UI", 8.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(238));
+            Font = new Font("Segoe UI", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)238);
             Icon = (Icon)resources.GetObject("$this.Icon");
             Name = "Form3";
             StartPosition = FormStartPosition.CenterScreen;

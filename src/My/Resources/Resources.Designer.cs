@@ -14,7 +14,7 @@ namespace SETUP.My.Resources
         {
             get
             {
-                if (object.ReferenceEquals((object)resourceMan, (object)null))
+                if (object.ReferenceEquals(resourceMan, null))
                 {
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("SETUP.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
