@@ -53,16 +53,14 @@ public class Form2esp : Form
     [DebuggerNonUserCode]
     private static void __ENCAddToList(object value)
     {
-        List<WeakReference> obj = __ENCList;
         bool lockTaken = false;
         try
         {
-            Monitor.Enter(obj, ref lockTaken);
+            Monitor.Enter(__ENCList, ref lockTaken);
             if (__ENCList.Count == __ENCList.Capacity)
             {
                 int i = 0;
-                int loopTo = checked(__ENCList.Count - 1);
-                for (int j = 0; j <= loopTo; j = checked(j + 1))
+                for (int j = 0; j <= __ENCList.Count - 1; j = checked(j + 1))
                 {
                     WeakReference weakReference = __ENCList[j];
                     if (weakReference.IsAlive)
@@ -83,7 +81,7 @@ public class Form2esp : Form
         {
             if (lockTaken)
             {
-                Monitor.Exit(obj);
+                Monitor.Exit(__ENCList);
             }
         }
     }

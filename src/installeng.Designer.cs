@@ -22,8 +22,7 @@ namespace SETUP
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int newIndex = 0;
-                    int loopTo = __ENCList.Count - 1;
-                    for (int i = 0; i <= loopTo; i++)
+                    for (int i = 0; i <= __ENCList.Count - 1; i++)
                     {
                         if (__ENCList[i].IsAlive == true)
                         {

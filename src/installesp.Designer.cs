@@ -45,18 +45,16 @@ namespace SETUP
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            var components = __ENCList;
             bool lockTaken = false;
             try
             {
-                global::System.Threading.Monitor.Enter(components, ref lockTaken);
+                global::System.Threading.Monitor.Enter(__ENCList, ref lockTaken);
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     // Compact the list, keeping only references that are still alive.
                     int index = 0;
                     int i = 0;
-                    int loopTo = __ENCList.Count - 1;
-                    for (i = 0; i <= loopTo; i++)
+                    for (i = 0; i <= __ENCList.Count - 1; i++)
                     {
                         var reference = __ENCList[i];
                         if (reference.IsAlive)
@@ -74,7 +72,7 @@ namespace SETUP
             finally
             {
                 if (lockTaken)
-                    global::System.Threading.Monitor.Exit(components);
+                    global::System.Threading.Monitor.Exit(__ENCList);
             }
         }
         [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -45,8 +45,7 @@ namespace SETUP
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int i = 0;
-                    int j = checked(__ENCList.Count - 1);
-                    for (int num = i; num <= j; num++)
+                    for (int num = i; num <= __ENCList.Count - 1; num++)
                     {
                         WeakReference wr = __ENCList[num];
                         if (wr.IsAlive)

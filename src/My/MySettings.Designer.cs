@@ -36,12 +36,11 @@ namespace SETUP.My
             {
                 if (!MySettings.addedHandler)
                 {
-                    object obj = MySettings.addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+                    ObjectFlowControl.CheckForSyncLockOnValueType(MySettings.addedHandlerLockObject);
                     bool lockTaken = false;
                     try
                     {
-                        Monitor.Enter(obj, ref lockTaken);
+                        Monitor.Enter(MySettings.addedHandlerLockObject, ref lockTaken);
                         if (!MySettings.addedHandler)
                         {
                             MyProject.Application.Shutdown += MySettings.AutoSaveSettings;
@@ -51,7 +50,7 @@ namespace SETUP.My
                     finally
                     {
                         if (lockTaken)
-                            Monitor.Exit(obj);
+                            Monitor.Exit(MySettings.addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
