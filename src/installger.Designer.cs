@@ -269,16 +269,16 @@ namespace SETUP
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler obj = Timer1_Tick;
+                EventHandler handler = Timer1_Tick;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick -= obj;
+                    _Timer1.Tick -= handler;
                 }
 
                 _Timer1 = value;
                 if (_Timer1 != null)
                 {
-                    _Timer1.Tick += obj;
+                    _Timer1.Tick += handler;
                 }
             }
         }
@@ -315,16 +315,16 @@ namespace SETUP
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler obj = Button1_Click;
+                EventHandler handler = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= obj;
+                    _Button1.Click -= handler;
                 }
 
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += obj;
+                    _Button1.Click += handler;
                 }
             }
         }
@@ -339,16 +339,16 @@ namespace SETUP
             [DebuggerNonUserCode()]
             set
             {
-                EventHandler obj = Button2_Click;
+                EventHandler handler = Button2_Click;
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= obj;
+                    _Button2.Click -= handler;
                 }
 
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += obj;
+                    _Button2.Click += handler;
                 }
             }
         }
