@@ -33,7 +33,7 @@ namespace SETUP
                     int newIndex = 0;
                     for (int index = 0; index <= __ENCList.Count - 1; index++)
                     {
-                        if (__ENCList[index].IsAlive == true)
+                        if (__ENCList[index].IsAlive)
                         {
                             if (index != newIndex)
                                 __ENCList[newIndex] = __ENCList[index];
@@ -54,7 +54,7 @@ namespace SETUP
         {
             try
             {
-                if (disposing == true && components != null)
+                if (disposing && components != null)
                     components.Dispose();
             }
             finally

@@ -24,7 +24,7 @@ namespace SETUP
                     int newIndex = 0;
                     for (int i = 0; i <= __ENCList.Count - 1; i++)
                     {
-                        if (__ENCList[i].IsAlive == true)
+                        if (__ENCList[i].IsAlive)
                         {
                             if (i != newIndex)
                             {
