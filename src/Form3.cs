@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace SETUP
 {
